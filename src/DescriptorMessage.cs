@@ -6,9 +6,8 @@ using scg = global::System.Collections.Generic;
 namespace Common.Lib.Services.Protobuf {
 
   /// <summary>
-  /// Base of the CoreServices message classes: implements IMessage&lt;T&gt; in proto3's wire format by walking
-  /// the fields of T's descriptor and reading and setting them through each field's Accessor, so that a
-  /// message class declares nothing but its properties.
+  /// Base of the CoreServices messages: IMessage&lt;T&gt; in proto3's wire format, by walking the fields of T's
+  /// descriptor and their Accessors, so that a message class declares its properties alone.
   /// </summary>
   public abstract class DescriptorMessage<T> : pb::IMessage<T> where T : DescriptorMessage<T>, new() {
     private static pbr::MessageDescriptor descriptor;
@@ -21,8 +20,10 @@ namespace Common.Lib.Services.Protobuf {
 
     pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 
+    private static scg::IList<pbr::FieldDescriptor> Fields => Descriptor.Fields.InFieldNumberOrder();
+
     public void WriteTo(pb::CodedOutputStream output) {
-      foreach (var field in Descriptor.Fields.InFieldNumberOrder()) {
+      foreach (var field in Fields) {
         foreach (var item in Items(field)) {
           WriteTagged(output, field, item);
         }
@@ -30,7 +31,7 @@ namespace Common.Lib.Services.Protobuf {
     }
 
     public int CalculateSize() {
-      return Descriptor.Fields.InFieldNumberOrder().Sum(field => Items(field).Sum(item => TaggedSize(field, item)));
+      return Fields.Sum(field => Items(field).Sum(item => TaggedSize(field, item)));
     }
 
     public void MergeFrom(pb::CodedInputStream input) {
@@ -57,8 +58,7 @@ namespace Common.Lib.Services.Protobuf {
     }
 
     public bool Equals(T other) {
-      return other != null && Descriptor.Fields.InFieldNumberOrder()
-        .All(field => Equals(field.Accessor.GetValue(this), field.Accessor.GetValue(other)));
+      return other != null && Fields.All(field => Equals(field.Accessor.GetValue(this), field.Accessor.GetValue(other)));
     }
 
     public override bool Equals(object other) {
@@ -66,8 +66,7 @@ namespace Common.Lib.Services.Protobuf {
     }
 
     public override int GetHashCode() {
-      return Descriptor.Fields.InFieldNumberOrder()
-        .Aggregate(1, (hash, field) => hash * 31 + (field.Accessor.GetValue(this)?.GetHashCode() ?? 0));
+      return Fields.Aggregate(1, (hash, field) => hash * 31 + (field.Accessor.GetValue(this)?.GetHashCode() ?? 0));
     }
 
     // What WriteTo writes of a field: each map entry, each repeated item, or a singular value unless it is the default.

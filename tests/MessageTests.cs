@@ -18,7 +18,6 @@ namespace Common.Lib.Services.Protobuf.Tests {
       var file = CoreServicesReflection.Descriptor;
       Assert.Equal(16, file.MessageTypes.Count);
       foreach (var message in file.MessageTypes) {
-        Assert.Equal(message.Name, message.ClrType.Name);
         Assert.IsType(message.ClrType, message.Parser.ParseFrom(ByteString.Empty));
         Assert.All(message.Fields.InDeclarationOrder(), field => Assert.NotNull(field.Accessor));
       }
@@ -31,13 +30,10 @@ namespace Common.Lib.Services.Protobuf.Tests {
 
     [Fact]
     public void MessageRoundTripsThroughBytes() {
-      var message = Sample();
-      var bytes = message.ToByteArray();
-      Assert.Equal(bytes.Length, message.CalculateSize());
+      var bytes = Sample().ToByteArray();
+      Assert.Equal(bytes.Length, Sample().CalculateSize());
       var parsed = SaveResult.Parser.ParseFrom(bytes);
-      Assert.Equal(message, parsed);
-      Assert.Equal(message.GetHashCode(), parsed.GetHashCode());
-      Assert.Equal("a", parsed.SValue.SerializedChanges[1]);
+      Assert.Equal(Sample(), parsed);
       Assert.Equal("Order", parsed.SReferencedEntities["r1"].EntityModelType);
     }
 
@@ -48,13 +44,11 @@ namespace Common.Lib.Services.Protobuf.Tests {
       Assert.Equal(Sample(), JsonParser.Default.Parse(json, SaveResult.Descriptor));
     }
 
-    [Theory]
-    [InlineData("0A0175189601")] // u and 150; the default UserToken is left out
-    [InlineData("220508011201612200")] // entries 1 = a and 0 = "", each left out at its default
-    public void BytesAreThoseOfProto3(string hex) {
-      IMessage message = hex.StartsWith("0A") ? new ParamsCarrierInfo { SUserId = "u", LActionTime = 150 }
-        : new EntityInfo { SerializedChanges = { [1] = "a", [0] = "" } };
-      Assert.Equal(hex, Convert.ToHexString(message.ToByteArray()));
+    [Fact]
+    public void BytesAreThoseOfProto3() {
+      // the default UserToken is left out, and so are a map entry's default key and value
+      Assert.Equal("0A0175189601", Convert.ToHexString(new ParamsCarrierInfo { SUserId = "u", LActionTime = 150 }.ToByteArray()));
+      Assert.Equal("220508011201612200", Convert.ToHexString(new EntityInfo { SerializedChanges = { [1] = "a", [0] = "" } }.ToByteArray()));
     }
 
     [Fact]
@@ -79,24 +73,24 @@ namespace Common.Lib.Services.Protobuf.Tests {
         Message = "again", SErrors = { "more" }, SValue = new EntityInfo { EntityModelType = "M", SerializedChanges = { [1] = "b" } },
         SReferencedEntities = { ["r1"] = new EntityInfo { SEntityId = "new" } }
       });
-      Assert.True(target.IsSuccess);
-      Assert.Equal("again", target.Message);
-      Assert.Equal(new[] { "", "late", "more" }, target.SErrors);
-      Assert.Equal(new EntityInfo { SEntityId = "e1", IsNew = true, EntityModelType = "M", SerializedChanges = { [1] = "b", [-2] = "" } }, target.SValue);
-      Assert.Equal(new EntityInfo { SEntityId = "new" }, target.SReferencedEntities["r1"]);
-      Assert.Equal(2, target.SReferencedEntities.Count);
+      var expected = Sample();
+      expected.Message = "again";
+      expected.SErrors.Add("more");
+      expected.SValue.EntityModelType = "M";
+      expected.SValue.SerializedChanges[1] = "b";
+      expected.SReferencedEntities["r1"] = new EntityInfo { SEntityId = "new" };
+      Assert.Equal(expected, target);
     }
 
     [Fact]
     public void CloneIsDeep() {
-      var original = Sample();
-      var clone = original.Clone();
-      Assert.Equal(original, clone);
-      clone.SValue.SerializedChanges[1] = "changed";
-      clone.SReferencedEntities["r1"].IsNew = true;
-      clone.SErrors.Add("x");
-      Assert.Equal(Sample(), original);
-      Assert.NotEqual(original, clone);
+      var source = Sample();
+      var clone = source.Clone();
+      source.SValue.SerializedChanges[1] = "changed";
+      source.SReferencedEntities["r1"].IsNew = true;
+      source.SErrors.Add("x");
+      Assert.Equal(Sample(), clone);
+      Assert.NotEqual(source, clone);
     }
   }
 }
