@@ -109,8 +109,11 @@ namespace Common.Lib.Services.Protobuf {
     }
 
     private static int Size(pbr::FieldDescriptor field, object value) {
+      if (value is DictionaryEntry entry) {
+        int size = EntrySize(field, entry);
+        return pb::CodedOutputStream.ComputeLengthSize(size) + size;
+      }
       return value switch {
-        DictionaryEntry entry => pb::CodedOutputStream.ComputeLengthSize(EntrySize(field, entry)) + EntrySize(field, entry),
         string text => pb::CodedOutputStream.ComputeStringSize(text),
         int number => pb::CodedOutputStream.ComputeInt32Size(number),
         long number => pb::CodedOutputStream.ComputeInt64Size(number),
