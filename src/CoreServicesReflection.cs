@@ -17,7 +17,7 @@ namespace Common.Lib.Services.Protobuf {
     private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// Returns the same descriptor instance for every caller. The generated message classes read
+    /// Returns the same descriptor instance for every caller. The message classes read
     /// their field metadata through it, so it is never null once the type has initialized.
     /// </summary>
     public static pbr::FileDescriptor Descriptor {
@@ -31,7 +31,7 @@ namespace Common.Lib.Services.Protobuf {
     /// </summary>
     static CoreServicesReflection() {
       // This block is the serialized schema that both client and server build their descriptors
-      // from. Its content must match the generated message classes exactly, so edit the .proto and
+      // from. Its content must match the message classes exactly, so edit the .proto and
       // regenerate instead of changing these strings. Any mismatch surfaces as a failed parse or
       // wrong field binding at type initialization.
       byte[] descriptorData = global::System.Convert.FromBase64String(
@@ -113,7 +113,7 @@ namespace Common.Lib.Services.Protobuf {
       // The entries in this array are matched by position to the message types declared in the
       // serialized descriptor. Reordering, adding or removing an entry without regenerating the
       // descriptor binds a CLR type to the wrong schema. Each names string must also list the
-      // generated property names in field-declaration order, because reflection pairs them with
+      // property names in field-declaration order, because reflection pairs them with
       // fields by index.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
